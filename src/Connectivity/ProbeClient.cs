@@ -34,13 +34,13 @@ internal sealed class ProbeClient {
         #region Fields
         internal readonly bool Succeeded;
         internal readonly bool UsedProxy;
-        internal readonly HttpRequest.EndHttpRequestReason Reason;
+        internal readonly HttpRequestReason Reason;
         internal readonly string ErrorMessage;
         internal readonly DateTime CompletedAt;
         internal readonly IPAddress Address;
         #endregion
 
-        internal RequestEndEventArgs (bool succeeded, bool usedProxy, HttpRequest.EndHttpRequestReason reason, string errorMessage, DateTime completedAt, IPAddress address) {
+        internal RequestEndEventArgs (bool succeeded, bool usedProxy, HttpRequestReason reason, string errorMessage, DateTime completedAt, IPAddress address) {
             Succeeded = succeeded;
             UsedProxy = usedProxy;
             Reason = reason;

@@ -1,0 +1,7 @@
+/*
+ * One entry of the router list.
+ */
+namespace MInfraIS2 {
+    internal class RouterListEntry {
+    }
+}

@@ -1,0 +1,7 @@
+/*
+ * Proxy settings a probe client uses.
+ */
+namespace MInfraIS2Managers {
+    internal class InternetProxySettings {
+    }
+}

@@ -9,12 +9,6 @@ namespace Fendavel.MSystemHlp.Container {
 public abstract class StateMachine<T> {
     private T currentState;
 
-    public T CurrentState {
-        get {
-            return currentState;
-        }
-    }
-
     public void Transition(T newState) {
         T oldState = currentState;
         currentState = newState;

@@ -1,12 +1,12 @@
 /*
- * The rest of AgentNetAvailabilityStateMachine: fn, which writes a text to Trace under its tag.
+ * The rest of AgentNetAvailabilityStateMachine: WriteLog, which writes a text to Trace under its tag.
  */
 using System;
 using System.Diagnostics;
 
 namespace Connectivity {
 internal partial class AgentNetAvailabilityStateMachine {
-    private void fn(String tag, String text) {
+    private void WriteLog(String tag, String text) {
         Trace.WriteLine(text, tag);
     }
 }

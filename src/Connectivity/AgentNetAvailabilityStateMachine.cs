@@ -1,5 +1,5 @@
 /*
- * Routes the generic state machine's transition and state debug text to the fn logger, each tagged
+ * Routes the generic state machine's transition and state debug text to WriteLog, each tagged
  * with its own resource string.
  */
 using Fendavel.MSystemHlp.Container;
@@ -8,11 +8,11 @@ using System;
 namespace Connectivity {
 internal partial class AgentNetAvailabilityStateMachine : StateMachine<AgentINetAvailabilityStates> {
     public override void TransitionDebugOut(String str) {
-        fn(StringResources.cz(5567), str);
+        WriteLog(StringResources.cz(5567), str);
     }
 
     public override void StateDebugOut(String str) {
-        fn(StringResources.cz(5578), str);
+        WriteLog(StringResources.cz(5578), str);
     }
 }
 }

@@ -1,7 +1,7 @@
 /*
  * The rest of ProbeTarget: the lock and current URI that EffectiveUri works on, starting at the
- * default probe URI, the cw logger, and the availability listener calls, which count the refreshes
- * requested during a transition and build an Inpix machine for the current target.
+ * default probe URI, the WriteLog logger, and the availability listener calls, which count the
+ * refreshes requested during a transition and build an Inpix machine for the current target.
  */
 using MInfraIS2Agents.INetAvailability.StateMachine;
 using System;
@@ -14,7 +14,7 @@ internal sealed partial class ProbeTarget {
     private bool transitionActive;
     private int retryCount;
 
-    private void cw(string msg) {
+    private void WriteLog(string msg) {
         Trace.WriteLine(msg);
     }
 

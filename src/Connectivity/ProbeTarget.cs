@@ -1,6 +1,6 @@
 /*
  * Stores the URI that probes target, under uriLock, and accepts either a Uri or a string to parse.
- * Input that cannot be used is logged through cw, and the previous URI is kept.
+ * Input that cannot be used is logged through WriteLog, and the previous URI is kept.
  */
 using MInfraIS2;
 using MInfraIS2Agents;
@@ -41,20 +41,20 @@ internal sealed partial class ProbeTarget : IAvailabilityListener {
                               // not from ArgumentException.
                               currentUri = new Uri((value as string));
                           } catch (ArgumentException e) {
-                              cw(StringResources.cz(1) + e.ToString());
+                              WriteLog(StringResources.cz(1) + e.ToString());
                           } catch (UriFormatException e1) {
-                              cw(StringResources.cz(1) + e1.ToString());
+                              WriteLog(StringResources.cz(1) + e1.ToString());
                           }
                       } else {
-                          cw(StringResources.cz(104));
+                          WriteLog(StringResources.cz(104));
                       }
                    } else {
                        // Reads the getter while already holding uriLock, which works because lock
                        // is re-entrant for the same thread.
-                       cw(StringResources.cz(211) + this.EffectiveUri.ToString());
+                       WriteLog(StringResources.cz(211) + this.EffectiveUri.ToString());
                    }
                 } else {
-                   cw(StringResources.cz(343) + this.EffectiveUri.ToString());
+                   WriteLog(StringResources.cz(343) + this.EffectiveUri.ToString());
                 }
               }
         }

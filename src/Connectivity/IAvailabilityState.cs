@@ -22,13 +22,13 @@ internal interface IAvailabilityState {
 //
 //---------------------------------------------------------------------
 
-AgentINetAvailabilityStates Transition (AgentINetAvailabilityStates closert);
+AgentINetAvailabilityStates Transition (AgentINetAvailabilityStates newState);
 void Start();
 int Attempts {get;}
 void Stop();
 void Poll();
 void Reset();
-void SetWanIp (string msg);
+void SetWanIp (string wanIp);
 
 AgentINetAvailabilityStates CurrentState { get; }
 

@@ -22,7 +22,7 @@ internal interface IStateMachineContext {
 //---------------------------------------------------------------------
     void OnEnter();
     void OnExit();
-    void SetRouter(INetSMRouter res);
+    void SetRouter(INetSMRouter router);
     void OnWaitStart();
     void OnWaitEnd();
     void OnSignal (Object sender);

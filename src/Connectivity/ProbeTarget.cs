@@ -30,16 +30,16 @@ internal sealed partial class ProbeTarget : IAvailabilityListener {
         set {
             lock (uriLock) {
                 if (null != value) {
-                   if (value is System.Uri) {
-                      currentUri = (value as Uri);
+                   if (value is Uri) {
+                      currentUri = value as Uri;
                    } else if (value is string) {
-                      if (!string.IsNullOrEmpty((value as string))) {
+                      if (!string.IsNullOrEmpty(value as string)) {
                           try {
                               // A malformed string throws here, and either catch below logs the
                               // error after message 1 and keeps the old URI. Both catches are
                               // needed because UriFormatException derives from FormatException,
                               // not from ArgumentException.
-                              currentUri = new Uri((value as string));
+                              currentUri = new Uri(value as string);
                           } catch (ArgumentException e) {
                               WriteLog(StringResources.cz(1) + e.ToString());
                           } catch (UriFormatException e1) {
